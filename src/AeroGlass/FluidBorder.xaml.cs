@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DefaultSkins.Skins.AeroGlass
+{
+    /// <summary>
+    /// FluidBorder.xaml 的交互逻辑
+    /// </summary>
+    public partial class FluidBorder : ResourceDictionary
+    {
+        public FluidBorder()
+        {
+        }
+    }
+}
